@@ -6,6 +6,7 @@ namespace JALLEVIO.eRxNASHCertUpdater.Erx {
         public ScriptExchangeAdapterOutboundClient() {
         }
         
+#if NETFRAMEWORK
         public ScriptExchangeAdapterOutboundClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -17,6 +18,7 @@ namespace JALLEVIO.eRxNASHCertUpdater.Erx {
         public ScriptExchangeAdapterOutboundClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ScriptExchangeAdapterOutboundClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
