@@ -53,8 +53,7 @@ namespace JALLEVIO.eRxNASHCertUpdater.Erx {
         System.Threading.Tasks.Task<ErxAdapterMessage> SendErxMessageWithSenderIdAsync(object message, string messagetype, System.Guid conversationid, string senderid, string destinationid);
         
         [System.ServiceModel.OperationContractAttribute(Action="urn:Erx:Adapter:Outbound:Ping:v1:Request", ReplyAction="urn:Erx:Adapter:Outbound:Ping:v1:Response")]
-        [System.ServiceModel.FaultContractAttribute(typeof(ServiceFault), Action="http://erx.com.au/integration/v1/IScriptExchangeAdapterOutbound/PingServiceFaultFault" +
-            "", Name="ServiceFault")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceFault), Action="http://erx.com.au/integration/v1/IScriptExchangeAdapterOutbound/PingServiceFaultFault", Name="ServiceFault")]
         PingResult[] Ping();
         
         [System.ServiceModel.OperationContractAttribute(Action="urn:Erx:Adapter:Outbound:Ping:v1:Request", ReplyAction="urn:Erx:Adapter:Outbound:Ping:v1:Response")]
